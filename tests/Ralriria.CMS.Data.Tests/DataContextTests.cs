@@ -85,11 +85,11 @@ public class DataContextTests : IDisposable {
 		db = NewContext();
 		var widgets = db.GetTable<carrot_Widget>().ToList();
 		carrot_Widget kept = widgets.Single(w => w.ControlPath == "kept");
+		carrot_Widget dropped = widgets.Single(w => w.ControlPath == "dropped");
 		kept.WidgetOrder = 5;
 		kept.PlaceholderName = "main";
-		widgets.Single(w => w.ControlPath == "dropped").PlaceholderName = "main";
+		dropped.PlaceholderName = "main";
 		Assert.Equal(new object[] { kept }, db.GetChangeSet().Updates);
-		carrot_Widget dropped = widgets.Single(w => w.ControlPath == "dropped");
 		db.GetTable<carrot_WidgetData>().DeleteAllOnSubmit(dropped.carrot_WidgetDatas);
 		db.GetTable<carrot_Widget>().DeleteOnSubmit(dropped);
 		db.SubmitChanges();
