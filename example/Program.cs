@@ -45,7 +45,7 @@ static class Program {
 			foreach (carrot_RootContent page in type.carrot_RootContents) {
 				Console.WriteLine("Page of type {0}, active {1}", type.ContentTypeValue, page.PageActive);
 				foreach (carrot_Content version in page.carrot_Contents) {
-					Console.WriteLine("  version \"{0}\": {1}, credited to {2}", version.TitleBar, version.PageText, version.carrot_UserData.UserId);
+					Console.WriteLine("  version \"{0}\": {1}, edited by {2}", version.TitleBar, version.PageText, version.carrot_UserData.UserId);
 				}
 				foreach (carrot_Widget widget in page.carrot_Widgets) {
 					Console.WriteLine("  widget {0} in {1}, {2} settings version(s)", widget.ControlPath, widget.PlaceholderName, widget.carrot_WidgetDatas.Count);

@@ -299,6 +299,10 @@ namespace Ralriria.CMS.Data
 		{
 			if ((this._EditUserId != value))
 			{
+				if (this._carrot_UserData.HasLoadedOrAssignedValue)
+				{
+					throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+				}
 				this.SendPropertyChanging();
 				this._EditUserId = value;
 				this.SendPropertyChanged("EditUserId");
@@ -389,9 +393,7 @@ namespace Ralriria.CMS.Data
 		{
 			if ((this._CreditUserId != value))
 			{
-				// Both user associations are keyed on CreditUserId, so a loaded value in either
-				// one blocks a direct change to the key.
-				if (this._carrot_UserData.HasLoadedOrAssignedValue || this._carrot_UserData1.HasLoadedOrAssignedValue)
+				if (this._carrot_UserData1.HasLoadedOrAssignedValue)
 				{
 					throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
 				}
@@ -444,7 +446,7 @@ namespace Ralriria.CMS.Data
 		}
 	}
 	
-	[global::System.Data.Linq.Mapping.AssociationAttribute(Name="carrot_UserData_carrot_Content", Storage="_carrot_UserData", ThisKey="CreditUserId", OtherKey="UserId", IsForeignKey=true)]
+	[global::System.Data.Linq.Mapping.AssociationAttribute(Name="carrot_UserData_carrot_Content", Storage="_carrot_UserData", ThisKey="EditUserId", OtherKey="UserId", IsForeignKey=true)]
 	public carrot_UserData carrot_UserData
 	{
 		get
@@ -467,13 +469,11 @@ namespace Ralriria.CMS.Data
 				if ((value != null))
 				{
 					value.carrot_Contents.Add(this);
-					// This writes the same key as carrot_UserData1, so assigning either
-					// association changes the CreditUserId used by both.
-					this._CreditUserId = value.UserId;
+					this._EditUserId = value.UserId;
 				}
 				else
 				{
-					this._CreditUserId = default(Nullable<System.Guid>);
+					this._EditUserId = default(Nullable<System.Guid>);
 				}
                 this.SendPropertyChanged("carrot_UserData");
 			}
@@ -503,8 +503,6 @@ namespace Ralriria.CMS.Data
 				if ((value != null))
 				{
 					value.carrot_Contents1.Add(this);
-					// This shares _CreditUserId with carrot_UserData. Assigning null here clears
-					// the credit user for both associations.
 					this._CreditUserId = value.UserId;
 				}
 				else

@@ -1,6 +1,6 @@
 namespace Ralriria.CMS.Data {
 	/// <summary>
-	/// A user row; content versions point at it through CreditUserId, under two associations.
+	/// A user row; content versions point at it as their editing user (EditUserId) and their credit user (CreditUserId).
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.carrot_UserData")]
 	public class carrot_UserData : global::System.ComponentModel.INotifyPropertyChanging,
@@ -45,7 +45,7 @@ namespace Ralriria.CMS.Data {
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="carrot_UserData_carrot_Content", Storage="_carrot_Contents", ThisKey="UserId", OtherKey="CreditUserId")]
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="carrot_UserData_carrot_Content", Storage="_carrot_Contents", ThisKey="UserId", OtherKey="EditUserId")]
 		public global::System.Data.Linq.EntitySet<carrot_Content> carrot_Contents {
 			get {
 				return this._carrot_Contents;

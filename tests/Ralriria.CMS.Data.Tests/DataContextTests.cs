@@ -45,8 +45,9 @@ public class DataContextTests : IDisposable {
 	[Fact]
 	public void GraphSavedAsOneReadsBackThroughSetsAndReferences() {
 		var user = new carrot_UserData { UserId = Guid.NewGuid() };
+		var credited = new carrot_UserData { UserId = Guid.NewGuid() };
 		carrot_RootContent page = NewPage(true);
-		page.carrot_Contents.Add(new carrot_Content { ContentID = Guid.NewGuid(), IsLatestVersion = true, TitleBar = "Hello", EditDate = now, carrot_UserData = user });
+		page.carrot_Contents.Add(new carrot_Content { ContentID = Guid.NewGuid(), IsLatestVersion = true, TitleBar = "Hello", EditDate = now, carrot_UserData = user, carrot_UserData1 = credited });
 		NewWidget(page, "clock", -1, 1);
 		page.carrot_ContentComments.Add(new carrot_ContentComment { ContentCommentID = Guid.NewGuid(), CreateDate = now, CommenterIP = "::1", CommenterName = "Ann", CommenterEmail = "ann@example.org", CommenterURL = "", IsApproved = true });
 		page.carrot_TrackbackQueues.Add(new carrot_TrackbackQueue { TrackbackQueueID = Guid.NewGuid(), TrackBackURL = "http://example.org/tb", CreateDate = now, ModifiedDate = now });
@@ -64,7 +65,9 @@ public class DataContextTests : IDisposable {
 		Assert.Equal(page.SiteID, read.SiteID);
 		carrot_Content version = read.carrot_Contents.Single();
 		Assert.Equal("Hello", version.TitleBar);
+		Assert.Equal(user.UserId, version.EditUserId);
 		Assert.Equal(user.UserId, version.carrot_UserData.UserId);
+		Assert.Equal(credited.UserId, version.carrot_UserData1.UserId);
 		Assert.Same(read, version.carrot_RootContent);
 		Assert.Equal("clock settings", read.carrot_Widgets.Single().carrot_WidgetDatas.Single().ControlProperties);
 		Assert.Equal("Ann", read.carrot_ContentComments.Single().CommenterName);
